@@ -9,3 +9,5 @@ public sealed class ObstacleTypeComponent : IComponent {
     /// </summary>
     public ObstacleKind value;
 }
+
+public enum ObstacleKind { Rock, Drone }

@@ -47,3 +47,26 @@ public sealed class CommandAttribute : ContextAttribute
 public sealed class HealthListenerComponent : IComponent {
     public List<IHealthListener> value; //Can be used as a normal component (IComponent)
 }
+
+[Player, Event(EventTarget.Self)]
+public sealed class XComponent : IComponent { public float value; }
+
+[Player, Event(EventTarget.Self)]
+public sealed class YComponent : IComponent { public float value; }
+
+[Player, Event(EventTarget.Self)]
+public sealed class HealthComponent : IComponent { public int value; }
+
+[Player, Event(EventTarget.Self)]
+public sealed class GatheringComponent : IComponent;
+
+[Player, Event(EventTarget.Self)]
+public sealed class ReturningHomeComponent : IComponent;
+
+[Player, Event(EventTarget.Self)]
+public sealed class StunedComponent : IComponent;
+
+[Player, Event(EventTarget.Self), Event(EventTarget.Self, EventType.Removed)]
+public sealed class TurningComponent : IComponent;
+
+public enum BirdResources { Twig, Leaf }

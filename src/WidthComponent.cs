@@ -11,3 +11,6 @@ public sealed class WidthComponent : IComponent {
     /// </summary>
     public float value;
 }
+
+[Ground, Home, Obstacle, Event(EventTarget.Self)]
+public sealed class PositionComponent : IComponent { public float x, y; }

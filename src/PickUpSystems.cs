@@ -1,0 +1,2 @@
+public sealed class PickUpRequestSystem(Contexts contexts) : Entitas.ISystem;
+public sealed class PickUpCommandSystem(Contexts contexts) : Entitas.ISystem;
