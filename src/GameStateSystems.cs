@@ -13,11 +13,8 @@ public sealed class SetPlayerSpeedSystem(Contexts contexts) : IExecuteSystem
     public void Execute()
     {
         var minimum = 3 + contexts.gameState.GetEntities<LevelComponent>()[0].Get<LevelComponent>().value;
-        foreach (var player in contexts.player.GetEntities<SpeedComponent>())
-        {
-            var speed = player.Get<SpeedComponent>();
+        foreach (var speed in contexts.player.GetEntities<SpeedComponent>().Select(player => player.Get<SpeedComponent>()))
             speed.value = Math.Max(speed.value, minimum);
-        }
     }
 }
 

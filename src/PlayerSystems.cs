@@ -5,13 +5,10 @@ public sealed class InitializePlayerSystem(Contexts contexts) : IInitializeSyste
 {
     public void Initialize()
     {
-        contexts.home.CreateEntity().Replace(new PositionComponent { x = 0, y = 0 });
-        contexts.player.CreateEntity()
-            .Replace(new XComponent { value = 0 }).Replace(new YComponent { value = 0 })
-            .Replace(new ZComponent { value = 0 }).Replace(new SpeedComponent { value = 0 })
-            .Replace(new HealthComponent { value = 3 })
-            .Replace(new InventoryComponent { value = new() })
-            .Replace(new GatheringComponent());
+        contexts.home.CreateEntity().Replace(new PositionComponent());
+        contexts.player.CreateEntity().Replace(new XComponent()).Replace(new YComponent()).Replace(new ZComponent())
+            .Replace(new SpeedComponent()).Replace(new HealthComponent { value = 3 })
+            .Replace(new InventoryComponent { value = new() }).Replace(new GatheringComponent());
     }
 }
 
@@ -25,8 +22,8 @@ public sealed class PlayerMovementSystem(Contexts contexts) : IExecuteSystem
             var step = player.Get<SpeedComponent>().value * Time.deltaTime;
             var axis = Input.GetAxis("Horizontal");
             player.Replace(new XComponent { value = Math.Clamp(player.Get<XComponent>().value + axis * step, -halfWidth, halfWidth) });
-            if (axis != 0 && !player.Has<TurningComponent>()) player.Replace(new TurningComponent());
-            if (axis == 0 && player.Has<TurningComponent>()) player.Remove<TurningComponent>();
+            if (axis == 0) player.Remove<TurningComponent>();
+            else if (!player.Has<TurningComponent>()) player.Replace(new TurningComponent());
             if (player.Has<GatheringComponent>()) player.Replace(new YComponent { value = player.Get<YComponent>().value + step });
         }
     }

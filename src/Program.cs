@@ -1,9 +1,18 @@
 using UnityEngine;
 
-var game = new GameController();
-game.Start();
-foreach (var key in string.Concat(args))
+public static class Program
 {
-    Input.horizontal = key switch { 'l' => -1, 'r' => 1, _ => 0 };
-    game.Update();
+    public static void Main(string[] args) => Play(string.Concat(args));
+
+    public static GameController Play(string keys)
+    {
+        var game = new GameController();
+        game.Start();
+        foreach (var key in keys)
+        {
+            Input.horizontal = key switch { 'l' => -1, 'r' => 1, _ => 0 };
+            game.Update();
+        }
+        return game;
+    }
 }

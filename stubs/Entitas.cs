@@ -1,4 +1,4 @@
-// Stand-in for the Entitas ECS library, which no package registry here serves: only the members this game calls.
+// Stand-in for Entitas, which no registry here serves: only the members this game calls.
 namespace Entitas
 {
     public interface IComponent;
@@ -14,27 +14,21 @@ namespace Entitas
         public void Execute() { foreach (var system in systems.OfType<IExecuteSystem>()) system.Execute(); }
     }
 
-    public sealed class Entity
+    public class Entity
     {
         readonly Dictionary<Type, IComponent> components = new();
-        public bool Has<T>() where T : IComponent => components.ContainsKey(typeof(T));
-        public T Get<T>() where T : IComponent => (T)components[typeof(T)];
+        public bool Has<T>() => components.ContainsKey(typeof(T));
+        public T Get<T>() => (T)components[typeof(T)];
         public Entity Replace(IComponent component) { components[component.GetType()] = component; return this; }
-        public void Remove<T>() where T : IComponent => components.Remove(typeof(T));
+        public void Remove<T>() => components.Remove(typeof(T));
     }
 
-    public sealed class Context
+    public class Context
     {
         readonly List<Entity> entities = new();
         public event Action<Entity> OnEntityCreated;
-        public Entity CreateEntity()
-        {
-            var entity = new Entity();
-            entities.Add(entity);
-            OnEntityCreated?.Invoke(entity);
-            return entity;
-        }
-        public Entity[] GetEntities<T>() where T : IComponent => entities.Where(entity => entity.Has<T>()).ToArray();
+        public Entity CreateEntity() { var entity = new Entity(); entities.Add(entity); OnEntityCreated?.Invoke(entity); return entity; }
+        public Entity[] GetEntities<T>() => entities.Where(entity => entity.Has<T>()).ToArray();
     }
 }
 
