@@ -10,4 +10,14 @@ public class GameTests
         Assert.Equal(4.4, player.Get<YComponent>().value, 3);
         Assert.False(player.Has<TurningComponent>());
     }
+
+    [Fact]
+    public void TheViewLogsTheStartAndTheTurning()
+    {
+        var log = new StringWriter();
+        Console.SetOut(log);
+        Program.Play("rr..");
+        string[] expected = ["RequiredMaterials Twig=1 Leaf=1", "Health 3", "Turning", "Turning removed"];
+        Assert.Equal(expected, log.ToString().Split(Environment.NewLine).Where(expected.Contains));
+    }
 }
