@@ -8,7 +8,7 @@ internal class GenerationFeatures : Feature
         // ground system twice per frame.
         Add(new GroundEventSystems(contexts));
         Add(new InitializeGroundWidthSystem(contexts));
-        Add(new GenerateGroundgGatheringSystem(contexts));
+        Add(new GenerateGroundGatheringSystem(contexts));
         Add(new GenerateGroundReturningSystem(contexts));
         // Collectables and obstacles are generated after the ground systems, because a Feature
         // runs its systems in the order added.

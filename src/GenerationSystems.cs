@@ -5,7 +5,7 @@ public sealed class InitializeGroundWidthSystem(Contexts contexts) : IInitialize
     public void Initialize() => contexts.ground.CreateEntity().Replace(new WidthComponent { value = 6 });
 }
 
-public sealed class GenerateGroundgGatheringSystem(Contexts contexts) : ISystem;
+public sealed class GenerateGroundGatheringSystem(Contexts contexts) : ISystem;
 public sealed class GenerateGroundReturningSystem(Contexts contexts) : ISystem;
 public sealed class GenerateCollectableSystem(Contexts contexts) : ISystem;
 public sealed class GenerateObstacleSystem(Contexts contexts) : ISystem;

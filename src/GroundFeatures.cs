@@ -8,7 +8,7 @@ internal class GroundFeatures : Feature
         // generation.
         Add(new GroundEventSystems(contexts));
         Add(new InitializeGroundWidthSystem(contexts));
-        Add(new GenerateGroundgGatheringSystem(contexts));
+        Add(new GenerateGroundGatheringSystem(contexts));
         Add(new GenerateGroundReturningSystem(contexts));
     }
 }

@@ -14,8 +14,8 @@ internal class PlayerFeatures : Feature
             Add(new PlayerGatheringModeSystem(contexts));
             Add(new PlayerReturningHomeSystem(contexts));
             Add(new PlayerDamageSystem(contexts));
-            Add(new playerInvincibilitySystem(contexts));
-            Add(new PlayerSingalReturnHomeSystem(contexts));
+            Add(new PlayerInvincibilitySystem(contexts));
+            Add(new PlayerSignalReturnHomeSystem(contexts));
             Add(new PlayerEnterReturnHomeSystem(contexts));
             Add(new PlayerDeathSystem(contexts));
     }

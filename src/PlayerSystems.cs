@@ -32,7 +32,7 @@ public sealed class PlayerMovementSystem(Contexts contexts) : IExecuteSystem
 public sealed class PlayerGatheringModeSystem(Contexts contexts) : ISystem;
 public sealed class PlayerReturningHomeSystem(Contexts contexts) : ISystem;
 public sealed class PlayerDamageSystem(Contexts contexts) : ISystem;
-public sealed class playerInvincibilitySystem(Contexts contexts) : ISystem;
-public sealed class PlayerSingalReturnHomeSystem(Contexts contexts) : ISystem;
+public sealed class PlayerInvincibilitySystem(Contexts contexts) : ISystem;
+public sealed class PlayerSignalReturnHomeSystem(Contexts contexts) : ISystem;
 public sealed class PlayerEnterReturnHomeSystem(Contexts contexts) : ISystem;
 public sealed class PlayerDeathSystem(Contexts contexts) : ISystem;
