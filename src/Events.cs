@@ -37,7 +37,7 @@ public sealed class ObstaclePositionEventSystem(Contexts contexts) : EventSystem
 public sealed class GatheringEventSystem(Contexts contexts) : EventSystem<GatheringComponent>(contexts.player);
 public sealed class InventoryEventSystem(Contexts contexts) : EventSystem<InventoryComponent>(contexts.player);
 public sealed class ReturningHomeEventSystem(Contexts contexts) : EventSystem<ReturningHomeComponent>(contexts.player);
-public sealed class StunedEventSystem(Contexts contexts) : EventSystem<StunedComponent>(contexts.player);
+public sealed class StunnedEventSystem(Contexts contexts) : EventSystem<StunnedComponent>(contexts.player);
 public sealed class TurningEventSystem(Contexts contexts) : EventSystem<TurningComponent>(contexts.player);
 public sealed class TurningRemovedEventSystem(Contexts contexts) : EventSystem<TurningComponent>(contexts.player, removed: true);
 public sealed class XEventSystem(Contexts contexts) : EventSystem<XComponent>(contexts.player);

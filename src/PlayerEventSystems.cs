@@ -9,7 +9,7 @@ public sealed class PlayerEventSystems : Feature
         Add(new HealthEventSystem(contexts));
         Add(new InventoryEventSystem(contexts));
         Add(new ReturningHomeEventSystem(contexts));
-        Add(new StunedEventSystem(contexts));
+        Add(new StunnedEventSystem(contexts));
         Add(new TurningEventSystem(contexts));
         Add(new TurningRemovedEventSystem(contexts));
         Add(new XEventSystem(contexts));

@@ -64,7 +64,7 @@ public sealed class GatheringComponent : IComponent;
 public sealed class ReturningHomeComponent : IComponent;
 
 [Player, Event(EventTarget.Self)]
-public sealed class StunedComponent : IComponent;
+public sealed class StunnedComponent : IComponent;
 
 [Player, Event(EventTarget.Self), Event(EventTarget.Self, EventType.Removed)]
 public sealed class TurningComponent : IComponent;
